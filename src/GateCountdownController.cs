@@ -32,7 +32,7 @@ public class GateCountdownController : MonoBehaviour
         // Cancelling first means every gate or player-count change restarts the countdown from the
         // beginning instead of leaving an earlier one running.
         Countdown.WhenRunning(() => { Countdown.CancelCountdown(); });
-        if (Gate.IsOpen == true)
+        if (Gate.IsOpen)
         {
             Countdown.StartCountdown();
         }
